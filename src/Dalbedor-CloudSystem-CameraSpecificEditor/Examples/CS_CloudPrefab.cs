@@ -1,0 +1,15 @@
+using UnityEngine;
+using Dalbedor.CloudSystemEditor;
+using UnityEditor;
+
+public class CS_CloudPrefab
+{
+
+    [MenuItem("GameObject/Create Other/Cloud")]
+    public static void CreateCloudPrefab()
+    {
+        CS_CloudRendererTypeLookup cloudRendererTypeLookup = new CS_CloudRendererTypeLookup();
+        CloudPrefab.CreateCloudPrefab<CS_Cloud, CS_ParticleData, CS_CreatorData>(cloudRendererTypeLookup);
+    }
+
+}
