@@ -8,8 +8,7 @@ public class CS_CloudPrefab
     [MenuItem("GameObject/Create Other/Cloud")]
     public static void CreateCloudPrefab()
     {
-        CS_CloudRendererTypeLookup cloudRendererTypeLookup = new CS_CloudRendererTypeLookup();
-        CloudPrefab.CreateCloudPrefab<CS_Cloud, CS_ParticleData, CS_CreatorData>(cloudRendererTypeLookup);
+        CloudPrefab.CreateCloudPrefab<CS_Cloud, CS_ParticleData, CS_CreatorData>(new CS_CloudRendererTypeLookup());
     }
 
 }
